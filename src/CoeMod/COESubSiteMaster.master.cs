@@ -1,0 +1,5 @@
+using System;
+
+public partial class COESubSiteMaster : System.Web.UI.MasterPage
+{
+}
